@@ -69,7 +69,7 @@ namespace SPASProtocol
     [ProtoContract]
     public class RankingRankResultMessage : ProtoExtention<RankingRankResultMessage>, IMessage
     {
-        public MessageType MessageType { get { return MessageType.kRankingRankRequest; } }
+        public MessageType MessageType { get { return MessageType.kRankingRankResult; } }
         [ProtoMember(1)]
         public List<RankingInfo> RankingList { get; set; }
     }

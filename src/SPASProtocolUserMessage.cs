@@ -50,7 +50,7 @@ namespace SPASProtocol
     [ProtoContract]
     public class UserLoginResultMessage : ProtoExtention<UserLoginResultMessage>, IMessage
     {
-        public MessageType MessageType { get { return MessageType.kUserJoinResult; } }
+        public MessageType MessageType { get { return MessageType.kUserLoginResult; } }
         [ProtoMember(1)]
         public string SessionKey;
         [ProtoMember(2)]
