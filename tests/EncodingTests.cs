@@ -6,7 +6,7 @@ using SPASProtocol;
 using SPASProtocol.Utility;
 using Xunit;
 
-// ProtobufUtility keeps its serializer choice and attribute cache in unlocked statics.
+// ProtobufUtility keeps its serializer choice in unlocked statics.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class EncodingTests

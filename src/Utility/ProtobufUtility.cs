@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Reflection;
 using System.IO;
 using ProtoBuf;
@@ -14,11 +14,10 @@ namespace SPASProtocol.Utility
     public class ProtobufUtility
     {
         /// <summary>
-        /// Filled on first null decode per type; a null entry means the type has no attribute. The
-        /// plain Dictionary has no locking.
+        /// Filled on first null decode per type; a null entry means the type has no attribute.
         /// </summary>
-        private static readonly Dictionary<Type, ProtoCustomAttribute> ms_customAttributes =
-            new Dictionary<Type, ProtoCustomAttribute>();
+        private static readonly ConcurrentDictionary<Type, ProtoCustomAttribute> ms_customAttributes =
+            new ConcurrentDictionary<Type, ProtoCustomAttribute>();
 
         private static TypeModel m_serializer = null;
         private static bool m_isCustomeSerializer = false;
@@ -47,11 +46,11 @@ namespace SPASProtocol.Utility
                     var protoCustomAttributes = type.GetCustomAttributes(typeof(ProtoCustomAttribute), false);
                     if (protoCustomAttributes.Length > 0)
                     {
-                        ms_customAttributes.Add(type, protoCustomAttributes[0] as ProtoCustomAttribute);
+                        ms_customAttributes.TryAdd(type, protoCustomAttributes[0] as ProtoCustomAttribute);
                     }
                     else
                     {
-                        ms_customAttributes.Add(type, null);
+                        ms_customAttributes.TryAdd(type, null);
                     }
                 }
                 if (ms_customAttributes[type] != null)
