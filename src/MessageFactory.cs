@@ -17,7 +17,7 @@ namespace SPASProtocol
 
         static MessageFactory()
         {
-            initializeDecorderTable();
+            initializeDecoderTable();
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace SPASProtocol
             return decoder(messagePacket.Payload);
         }
 
-        private static void initializeDecorderTable()
+        private static void initializeDecoderTable()
         {
             ms_decoderTable = new Dictionary<MessageType, MessageDecoderDelegate>();
             addDecoder<UserJoinRequestMessage>();
