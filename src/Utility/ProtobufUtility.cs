@@ -19,8 +19,8 @@ namespace SPASProtocol.Utility
         private static readonly ConcurrentDictionary<Type, ProtoCustomAttribute> ms_customAttributes =
             new ConcurrentDictionary<Type, ProtoCustomAttribute>();
 
-        private static TypeModel m_serializer = null;
-        private static bool m_isCustomeSerializer = false;
+        private static TypeModel ms_serializer = null;
+        private static bool ms_isCustomSerializer = false;
 
         /// <summary>
         /// After this call every Serialize and Deserialize uses this TypeModel; nothing here
@@ -28,8 +28,8 @@ namespace SPASProtocol.Utility
         /// </summary>
         public static void SetSerializer(TypeModel serializer)
         {
-            m_serializer = serializer;
-            m_isCustomeSerializer = true;
+            ms_serializer = serializer;
+            ms_isCustomSerializer = true;
         }
 
         public static T Deserialize<T>(byte[] bytes) where T : class, new()
@@ -55,8 +55,7 @@ namespace SPASProtocol.Utility
                 }
                 if (ms_customAttributes[type] != null)
                 {
-                    var customAttribute = ms_customAttributes[type];
-                    isAllowNull = customAttribute.IsAllowNull;
+                    isAllowNull = ms_customAttributes[type].IsAllowNull;
                 }
 
                 if (isAllowNull == false)
@@ -73,9 +72,9 @@ namespace SPASProtocol.Utility
             {
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Position = 0;
-                if (m_isCustomeSerializer)
+                if (ms_isCustomSerializer)
                 {
-                    instance = (T)m_serializer.Deserialize(stream, null, typeof(T));
+                    instance = (T)ms_serializer.Deserialize(stream, null, typeof(T));
                 }
                 else
                 {
@@ -91,9 +90,9 @@ namespace SPASProtocol.Utility
             byte[] bytes;
             using (var stream = new MemoryStream())
             {
-                if (m_isCustomeSerializer)
+                if (ms_isCustomSerializer)
                 {
-                    m_serializer.Serialize(stream, instance);
+                    ms_serializer.Serialize(stream, instance);
                 }
                 else
                 {
