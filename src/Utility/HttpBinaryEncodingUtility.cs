@@ -30,11 +30,11 @@ namespace SPASProtocol.Utility
 
             // Pads to a multiple of 4, e.g. 6 characters become 8 with "==". A length with
             // remainder 1 gets "===" and still fails to decode.
-            int endingPaddingCount = urlConvertedString.Length % 4;
+            int lengthRemainder = urlConvertedString.Length % 4;
 
-            if (endingPaddingCount != 0)
+            if (lengthRemainder != 0)
             {
-                urlConvertedString = urlConvertedString.PadRight(urlConvertedString.Length + (4 - urlConvertedString.Length % 4), '=');
+                urlConvertedString = urlConvertedString.PadRight(urlConvertedString.Length + (4 - lengthRemainder), '=');
             }
 
             return urlConvertedString;
